@@ -31,6 +31,12 @@ namespace Microsoft.Office.Interop.Word
         void Quit([In, Optional, MarshalAs(UnmanagedType.Struct)] ref object SaveChanges, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object OriginalFormat, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object RouteDocument);
     }
 
+    [ComImport, Guid("00020970-0000-0000-C000-000000000046"), CoClass(typeof(ApplicationClass)), TypeIdentifier]
+    public interface Application : _Application { }
+
+    [ComImport, Guid("0002096B-0000-0000-C000-000000000046"), TypeIdentifier]
+    public interface Document : _Document { }
+
     [ComImport, Guid("0002096B-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsDual), DefaultMember("Name"), TypeIdentifier]
     public interface _Document
     {
