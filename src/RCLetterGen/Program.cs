@@ -18,11 +18,9 @@ namespace RCLetterGen
         public static int Main(string[] args)
         {
             string command = args.Length > 0 ? args[0] : "";
-            decimal amount;
-            int examType;
-            if (!(command == "finalize-payment" && args.Length == 5 && decimal.TryParse(args[4], out amount)
+            if (!(command == "finalize-payment" && args.Length == 5 && decimal.TryParse(args[4], out _)
                 || command == "verify-invoice" && args.Length == 3
-                || command == "letter" && args.Length == 7 && int.TryParse(args[4], out examType)))
+                || command == "letter" && args.Length == 7 && int.TryParse(args[4], out _)))
             {
                 Console.WriteLine(Usage);
                 return 1;
