@@ -56,7 +56,7 @@ namespace RVSService
 
         public ConfirmationInfo ValidateResult(string invoiceNumber, int examType, string indexNo, string examYear, string username, string password)
         {
-            if (username != this.username || password != this.password)
+            if (!IsUser(username, password))
                 return new ConfirmationInfo { Message = "Wrong user name or password" };
             if (!payments.ContainsKey(invoiceNumber))
                 return new ConfirmationInfo { Message = "Invoice " + invoiceNumber + " is unpaid" };
@@ -78,7 +78,7 @@ namespace RVSService
 
         public string UpdateVolume(string examType, string username, string password)
         {
-            if (username != this.username || password != this.password)
+            if (!IsUser(username, password))
                 throw new FaultException("Wrong user name or password");
             int volume;
             volumes.TryGetValue(examType, out volume);
@@ -90,6 +90,11 @@ namespace RVSService
         {
             File.AppendAllText(auditTrailFile, string.Join(",", userid, indexNo, examYear, invoiceNumber, volumeNumber) + Environment.NewLine);
             return File.ReadAllLines(auditTrailFile).Length;
+        }
+
+        bool IsUser(string username, string password)
+        {
+            return username == this.username && password == this.password;
         }
 
         void CheckToken(string token)
