@@ -6,7 +6,6 @@ namespace Microsoft.Office.Interop.Word
     using System.Collections;
     using System.Reflection;
     using System.Runtime.InteropServices;
-    using Microsoft.Office.Interop.Word;
 
     /// <summary>
     /// These are local copies of Word's interop types, matched to Word's by GUID, so the GUID must
